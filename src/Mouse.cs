@@ -33,8 +33,7 @@ public partial class Mouse : MonoBehaviour
     void OnMouseUp()
     {
         Debug.Log("OnMouseUp");
-        // Release returns to Normal rather than Over.
-        BtnSpriteR.sprite = BtnSprites[(int)MouseState.Normal];
+        BtnSpriteR.sprite = BtnSprites[(int)MouseState.Over];
     }
 
     void OnMouseExit()
